@@ -1,0 +1,36 @@
+using System;
+
+namespace GreenOClock.Model
+{
+    internal abstract class ActivityBase : IActivity
+    {
+        public string Name { get; set; }
+        public bool Active { get; set; }
+        public DateTime StartTime { get; set; }
+        public DateTime EndTime { get; set; }
+
+        protected ActivityBase(string name)
+        {
+            Name = name;
+        }
+
+        /// <summary>
+        /// Restarting overwrites StartTime with the current local time, so an earlier start is not
+        /// kept.
+        /// </summary>
+        public void Start()
+        {
+            Active = true;
+            StartTime = DateTime.Now;
+        }
+
+        /// <summary>
+        /// Only clears Active; StartTime and EndTime keep their values.
+        /// </summary>
+        public void Stop()
+        {
+            Active = false;
+        }
+
+    }
+}
