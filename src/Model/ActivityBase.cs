@@ -25,11 +25,12 @@ namespace GreenOClock.Model
         }
 
         /// <summary>
-        /// Only clears Active; StartTime and EndTime keep their values.
+        /// Clears Active and records EndTime as the current local time; StartTime keeps its value.
         /// </summary>
         public void Stop()
         {
             Active = false;
+            EndTime = DateTime.Now;
         }
 
     }
